@@ -29,7 +29,7 @@ namespace IOFile
             {
                using (StreamWriter sw = File.CreateText(strLogFilename))
                 {
-                    sw.WriteLine(Convert.ToString(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss:fff")) + "\t " + strNameOfFunction + ":" + strMachine + ":" + strText);
+                    sw.WriteLine(Convert.ToString(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss:fff")) + "\t " + strNameOfFunction + ":" + strText + ":" + strMachine);
                 }
             }
             else
