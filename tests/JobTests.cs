@@ -22,8 +22,9 @@ namespace Tests
             string strUserID = "t" + Guid.NewGuid().ToString("N");
             writeToFile.Log("F", strUserID, "hello", "pc");
             writeToFile.Log("F", strUserID, "two", "pc");
-            string[] lines = File.ReadAllLines(LogFile(writeToFile, strUserID));
-            File.Delete(LogFile(writeToFile, strUserID));
+            string strLogFilename = LogFile(writeToFile, strUserID);
+            string[] lines = File.ReadAllLines(strLogFilename);
+            File.Delete(strLogFilename);
             Assert.Equal(2, lines.Length);
             Assert.EndsWith("\t F:hello:pc", lines[0]);
             Assert.EndsWith("\t F:two:pc", lines[1]);
