@@ -20,7 +20,7 @@ namespace IOFile
             { 
             // The folder path already ends in a backslash, so the name is day, month and year
             // digits followed by the user ID, giving one file per user per day.
-            String strLogFilename = strLogPath + Convert.ToString(DateTime.Today.ToString("ddMMyyyy")) + strUserID + ".txt";
+            String strLogFilename = strLogPath + DateTime.Today.ToString("ddMMyyyy") + strUserID + ".txt";
             if (!Directory.Exists(strLogPath ?? ""))
             {
                 Directory.CreateDirectory(strLogPath ?? "");
@@ -29,14 +29,14 @@ namespace IOFile
             {
                using (StreamWriter sw = File.CreateText(strLogFilename))
                 {
-                    sw.WriteLine(Convert.ToString(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss:fff")) + "\t " + strNameOfFunction + ":" + strText + ":" + strMachine);
+                    sw.WriteLine(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss:fff") + "\t " + strNameOfFunction + ":" + strText + ":" + strMachine);
                 }
             }
             else
             {
                 using (StreamWriter sw = File.AppendText(strLogFilename))
                 {
-                    sw.WriteLine(Convert.ToString(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss:fff")) + "\t " + strNameOfFunction + ":" + strText + ":" + strMachine);
+                    sw.WriteLine(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss:fff") + "\t " + strNameOfFunction + ":" + strText + ":" + strMachine);
                 }
             }
             }
