@@ -51,8 +51,7 @@ namespace IOFile
 
             // The trailing backslash is needed because Log appends the file name directly to this
             // path.
-            String strFolderName = Application.StartupPath + "\\LOG\\" ;           
-            return strFolderName;
+            return Application.StartupPath + "\\LOG\\";
 
         }
 
