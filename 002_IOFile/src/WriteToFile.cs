@@ -21,9 +21,9 @@ namespace IOFile
             // The folder path already ends in a backslash, so the name is day, month and year
             // digits followed by the user ID, giving one file per user per day.
             String strLogFilename = strLogPath + DateTime.Today.ToString("ddMMyyyy") + strUserID + ".txt";
-            if (!Directory.Exists(strLogPath ?? ""))
+            if (!Directory.Exists(strLogPath))
             {
-                Directory.CreateDirectory(strLogPath ?? "");
+                Directory.CreateDirectory(strLogPath);
             }
             if (!File.Exists(strLogFilename))
             {
